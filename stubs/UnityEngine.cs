@@ -1,0 +1,24 @@
+// Stands in for the Unity engine.
+namespace UnityEngine
+{
+    public struct Vector2
+    {
+        public float x;
+        public float y;
+
+        public Vector2(float x, float y)
+        {
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class Sprite
+    {
+    }
+
+    public class SpriteRenderer
+    {
+        public Sprite sprite;
+    }
+}
