@@ -1,5 +1,4 @@
 #:project ../src/SlotGame.csproj
-// The game's part.
 SymbolResultData[] payTable =
 {
     new SymbolResultData("Seven", new int[] { 0, 0, 40 }, false, false),
